@@ -6,7 +6,7 @@ namespace App.Resources
 /// attribute only governs instance fields, and this class declares none, so it has no effect on the
 /// static data below.
 /// </summary>
-[StructLayout(LayoutKind.Auto, CharSet = System.Runtime.InteropServices.CharSet.Auto)]internal class StringTable
+[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]internal class StringTable
 {
 /// <summary>
 /// After the static constructor runs, this holds the restored UTF-8 bytes of all texts laid end to
